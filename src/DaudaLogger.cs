@@ -26,6 +26,7 @@ internal static class DaudaLogger
 
     public static void Verbose( object data )
     {
+        _logger.LogDebug( Format( data ) );
     }
 
     public static void Debug( object data )
