@@ -16,6 +16,6 @@ public class EntryPoint : BasePlugin
         DaudaLogger.Verbose( "Dauda" );
         // Read after PatchAll; the cough prefix checks this flag on every call, so lines spoken
         // before this assignment play normally.
-        Inject_Dauda_Cough.Yes = Config.Bind( "Cough", "Cough", false ).Value;
+        Inject_Dauda_Cough.Enabled = Config.Bind( "Cough", "Cough", false ).Value;
     }
 }
